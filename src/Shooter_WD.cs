@@ -1,0 +1,1 @@
+public class Shooter_WD : BaseShooter { }
